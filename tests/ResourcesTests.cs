@@ -3,12 +3,15 @@ using System.Globalization;
 using System.Reflection;
 using Microsoft.TeamFoundation.Migration.Toolkit;
 using Xunit;
+using WitResources = Microsoft.TeamFoundation.Migration.Toolkit.Wit.Resources;
 
 public class ResourcesTests
 {
     [Theory]
     [InlineData(typeof(MigrationToolkitResources), null)]
     [InlineData(typeof(MigrationToolkitResources), "fr-FR")]
+    [InlineData(typeof(WitResources), null)]
+    [InlineData(typeof(WitResources), "fr-FR")]
     public void EveryMessageIsFound(Type resources, string culture)
     {
         const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
